@@ -84,6 +84,7 @@ namespace Obsalin
             // 
             // TabOptions
             // 
+            this.TabOptions.AutoScroll = true;
             this.TabOptions.Controls.Add(this.uiLabel11);
             this.TabOptions.Controls.Add(this.PhoneFormat);
             this.TabOptions.Controls.Add(this.LblFilterPhoneInitial);
