@@ -14,6 +14,7 @@ namespace Obsalin
         public string Password { get; set; } = "Password";
         public string IsSaveOnlyHasPhone { get; set; } = "Save Phone Only (Ignore Address, etc.)";
         public string Interval { get; set; } = "Interval";
+        public string ListPage { get; set; } = "List Page";
         public string GetDetail { get; set; } = "Detail";
         public string NextPage { get; set; } = "Next Page";
         public string Seconds { get; set; } = "Seconds";

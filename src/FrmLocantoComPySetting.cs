@@ -99,7 +99,7 @@ namespace Obsalin
             IsSaveOnlyHasPhone.Text = rok.IsSaveOnlyHasPhone;
 
             LblInterval.Text = rok.Interval;
-            LblIntervalList.Text = rok.GetDetail;
+            LblIntervalList.Text = rok.ListPage;
             LblIntervalNextPage.Text = rok.NextPage;
             LblIntervalDetail.Text = rok.GetDetail;
 

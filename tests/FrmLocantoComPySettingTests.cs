@@ -51,7 +51,7 @@ public class FrmLocantoComPySettingTests
             Assert.Equal("ads/blocked", Text(form, "FilterUrls"));
             Assert.Equal(CT.Current.Options, form.Text);
             Assert.Equal(CT.Current.Filters, Text(form, "TabFilters"));
-            Assert.Equal(CT.Current.GetDetail, Text(form, "LblIntervalList"));
+            Assert.Equal(CT.Current.ListPage, Text(form, "LblIntervalList"));
             Assert.Equal(CT.Current.NextPage, Text(form, "LblIntervalNextPage"));
             Assert.Equal(CT.Current.ResetDefault, Text(form, "BtnReset"));
             Assert.Contains(form, App.TranslateForms);
