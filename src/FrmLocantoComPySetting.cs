@@ -86,29 +86,29 @@ namespace Obsalin
 
         public void TranslateForm()
         {
-            var rok = CT.Current;
-            this.Text = rok.Options;
-            TabOptions.Text = rok.Options;
-            TabFilters.Text = rok.Filters;
+            var ct = CT.Current;
+            this.Text = ct.Options;
+            TabOptions.Text = ct.Options;
+            TabFilters.Text = ct.Filters;
 
-            LblLogin.Text = rok.Login;
-            LblUsername.Text = rok.Username;
-            LblPassword.Text = rok.Password;
+            LblLogin.Text = ct.Login;
+            LblUsername.Text = ct.Username;
+            LblPassword.Text = ct.Password;
 
-            LblOptions.Text = rok.Options;
-            IsSaveOnlyHasPhone.Text = rok.IsSaveOnlyHasPhone;
+            LblOptions.Text = ct.Options;
+            IsSaveOnlyHasPhone.Text = ct.IsSaveOnlyHasPhone;
 
-            LblInterval.Text = rok.Interval;
-            LblIntervalList.Text = rok.ListPage;
-            LblIntervalNextPage.Text = rok.NextPage;
-            LblIntervalDetail.Text = rok.GetDetail;
+            LblInterval.Text = ct.Interval;
+            LblIntervalList.Text = ct.ListPage;
+            LblIntervalNextPage.Text = ct.NextPage;
+            LblIntervalDetail.Text = ct.GetDetail;
 
-            LblSecond1.Text = rok.Seconds;
-            LblSecond2.Text = rok.Seconds;
-            LblSecond3.Text = rok.Seconds;
+            LblSecond1.Text = ct.Seconds;
+            LblSecond2.Text = ct.Seconds;
+            LblSecond3.Text = ct.Seconds;
 
-            LblFilterUrls.Text = rok.FilterBlockedUrls;
-            BtnReset.Text = rok.ResetDefault;
+            LblFilterUrls.Text = ct.FilterBlockedUrls;
+            BtnReset.Text = ct.ResetDefault;
         }
 
         public void SetFilterPhoneInitial()
