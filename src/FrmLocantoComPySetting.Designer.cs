@@ -564,7 +564,7 @@ namespace Obsalin
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.Name = "FrmLocantoComPySetting";
             this.Text = "Options";
-            this.Load += new System.EventHandler(this.FrmInstagramSetting_Load);
+            this.Load += new System.EventHandler(this.FrmLocantoComPySetting_Load);
             this.Controls.SetChildIndex(this.Tab1, 0);
             this.Tab1.ResumeLayout(false);
             this.TabOptions.ResumeLayout(false);
