@@ -39,8 +39,7 @@ namespace Obsalin
 
         private void BtnReset_Click(object sender, EventArgs e)
         {
-            var t = new AppSettings();
-            SetCfg(t);
+            SetCfg(new AppSettings());
         }
 
         private void IsSaveOnlyHasPhone_CheckedChanged(object sender, EventArgs e)
@@ -139,7 +138,7 @@ namespace Obsalin
             }
             catch (Exception ex)
             {
-                App.Debug("" + ex.Message, Module1.SERT("⼼⼋⼋⼖⼋", 342437753));
+                App.Debug(ex.Message, Module1.SERT("⼼⼋⼋⼖⼋", 342437753));
             }
 
             FilterPhoneInitialInfo.Text = res + Module1.SERT("⋛⋕", 164635381) + CT.Current.PhoneInitial;
