@@ -3,9 +3,6 @@
  */
 namespace Obsalin
 {
-    // ============================================================
-    // === OlxUser.cs ===
-    // ============================================================
     public class OlxUser
     {
         public OlxUserData data { get; set; }
