@@ -20,8 +20,8 @@ public class AppSettings
         Username = "";
         Password = "";
 
-        PhoneFormat = global::Module1.SERT("", 1332916959);
-        FilterPhoneInitial = global::Module1.SERT("糿", 2587846);
+        PhoneFormat = Module1.SERT("", 1332916959);
+        FilterPhoneInitial = Module1.SERT("糿", 2587846);
         IsSaveOnlyHasPhone = false;
         IntervalListMin = 1;
         IntervalListMax = 5;
@@ -29,6 +29,6 @@ public class AppSettings
         IntervalNextPageMax = 5;
         IntervalDetailMin = 1;
         IntervalDetailMax = 5;
-        FilterUrls = global::Module1.SERT("", 1441788868);
+        FilterUrls = Module1.SERT("", 1441788868);
     }
 }
